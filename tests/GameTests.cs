@@ -1,0 +1,63 @@
+using System;
+using System.IO;
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+// Plays the example's scene in the stand-in's player, fed lines as a player types them.
+public class GameTests
+{
+    const string Title = "welecome to a text based adventure game";
+    const string Accident = "you wake up in a car accident";
+    const string Car = "your car has taken quit some damage";
+    const string Ending = "You try to turn your back on him and attempt an escape";
+
+    // The screens drawn, one a frame, and what went to standard error.
+    static (string[] screens, string error) Play(params string[] lines)
+    {
+        var output = new StringWriter { NewLine = "\n" };
+        var error = new StringWriter();
+        Player.Run(new Action[] { Program.BuildScene }, new StringReader(string.Join("\n", lines)), output, error);
+        return (output.ToString().Split("\n\n", StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries), error.ToString());
+    }
+
+    [Fact]
+    public void EachChoiceShowsTheNextPassage()
+    {
+        var (screens, _) = Play("1", "1");
+        Assert.StartsWith(Title, screens[0]);
+        Assert.Contains("[1] start\n[2] exit\n[3] Restart", screens[0]);
+        Assert.StartsWith(Accident, screens[1]);
+        Assert.Contains("[1] check your car \n[2] check the road\n", screens[1]);
+        Assert.StartsWith(Car, screens[2]);
+        Assert.Contains("[1] Move on\n[2] Check the nearby car\n", screens[2]);
+    }
+
+    [Fact]
+    public void RestartBeginsTheStoryAgain()
+    {
+        var (screens, _) = Play("1", "1", "3");
+        Assert.Equal(4, screens.Length);
+        Assert.StartsWith(Title, screens[3]);
+        Assert.Contains("[1] start\n", screens[3]);
+    }
+
+    [Fact]
+    public void EscapeQuitsAndLaterLinesAreNotPlayed()
+    {
+        var (screens, _) = Play("escape", "1");
+        Assert.Single(screens);
+        Assert.StartsWith(Title, screens[0]);
+    }
+
+    [Fact]
+    public void BlankOptionAtAnEndingIsLoggedAndRestartStillWorks()
+    {
+        var (screens, error) = Play("1", "1", "2", "2", "1", "3");
+        Assert.Contains("NullReferenceException", error);
+        Assert.StartsWith(Ending, screens[4]);
+        Assert.Equal(screens[4], screens[5]);
+        Assert.StartsWith(Title, screens[6]);
+    }
+
+}
