@@ -60,4 +60,14 @@ public class GameTests
         Assert.StartsWith(Title, screens[6]);
     }
 
+    [Fact]
+    public void MendedLinksShowTheMeantPassages()
+    {
+        // block228 "Confront" leads to the approach, not the sneaking passage.
+        var (screens, _) = Play("1", "1", "1", "1", "2", "1", "1", "1", "2", "1", "2", "1");
+        Assert.StartsWith("You approach the young guard", screens.Last());
+        // block157 "hide", moved below block12, leads to it.
+        (screens, _) = Play("1", "1", "1", "1", "2", "2", "1");
+        Assert.StartsWith("You jump into nearest bush", screens.Last());
+    }
 }

@@ -131,8 +131,8 @@ public class Gamemanger : MonoBehaviour
     "You approach the camp cautiously and as you arrive closer,you notice a whole group has taken refuge at the area.They have covered their faces with rags and some of them are armed.They do not appear to be the friendly kind of people...There are a few lookouts scattered here and there,so sneaking past might prove to be a challenge.The nearest guard appears to be a young boy around his twenties-but he also has a gun. You could either try to sneak around the camp,or you could approach them openly,hoping that they do not see you as threat and maybe let you pass.",
     "Confront",
     "Sneak past",
-    block230,
-    block229
+    block229,
+    block230
     );
     static StoryBlock block227=new StoryBlock(
     "After walking for a few minutes along the tracks,you stumble upon an abandoned wagon.Its doors are closed(but not locked) and there is apparently no noise coming from the inside,so it is probably safe to investigate.You can still ignore it and move forward the tracks.",
@@ -222,8 +222,8 @@ public class Gamemanger : MonoBehaviour
     "You decided to help her,so you lift her up from the ground and you carefully take her on your back.After getting off the wagon,the lady tells you:we have to go this way through the forest because the train tracks will lead us nowhere.After a few minutes of walking,a zombie appears in front of you and starts chasing you!The lady recognizes the figure:Oh my god!It is the same zombie that attacked me earlier!Do something! You have aweapon with you,which you can use to kill the undead.However,you still have to get lady off your back to be able to fight.Alternatively,you can attempt to outrun the dead while carrying her on your back.",
     "Put her down!",
     "Run!",
-    block217,
-    block216
+    block216,
+    block217
     );
     static StoryBlock block214=new StoryBlock(
     "Without saying anything,you take out your gun and you point it towards her head.Her loud scream is cut short by the loud gunshot right after you pull the trigger.You leave the wagon and you continue your way along the train tracks.You keep walking for hours,hoping that the train tracks would lead you out of the forest,but they seem to go on forever.Suddenly,a bullet goes through your chest and you collapse to the ground.Soon enough,you see a couple of bandits gather up around you who were apparently scouting the area.Hah!Nice shot,kid!now finish the job and shoot the bastard in thr head.A younger bandit loks at you as he aims his gun at your forhead...then,he pulls the trigger.THE END.",
@@ -320,8 +320,8 @@ public class Gamemanger : MonoBehaviour
     "You decided to help her,so you lift her up from the ground and you carefully take her on your back.After getting off the wagon,the lady tells you:We have to go this way through the forest because the train tracks will lead us nowhere.After a few minutes of walking,a zombie appears in front of you and starts chasing you!The lady recognizes the figure:Oh my God! It is the same zombie that attacked me earlier!Do something! Unfortunately,You don't have any weapons to fight with,but you could throw the lady off of your back and make sure you can run away.Alternatively,You can attempt to outrun the undead while carrying her on your back.",
     "Run",
     "Put her down!",
-    block205,
-    block206
+    block206,
+    block205
     );
     static StoryBlock block200=new StoryBlock(
     "You approach her and she explains to you:Thank you! I had an accident while i was attacked by a zombie!I fell on a metal rod that went straight through my leg!I managed to hit the zombie in the head with pipe,so I got away.I swear i am not infected,I just need some help to get to safety,please!It is up to you to decide whether you believe her story or not.Since she could be infected,you could threaten to kick the rod in her leg if she refuses to give you the direction to the miltary base,or you can try to carry her on your back.",
@@ -461,7 +461,7 @@ public class Gamemanger : MonoBehaviour
     "kill",
     "kill",
     block182,
-    null
+    block182
     );
     static StoryBlock block180=new StoryBlock(
     "Without saying anything,you take out your gun and you point it towards her head.Her loud scream is cut short by the loud gunshot right after you pull the trigger.You leave the wagon and you continue your way along the train tracks.You keep walking for hours,hoping that the train tracks would lead you out of the forest,but they seem to go on forever.Suddenly,a bullet goes through your chest and you collapse to the ground.Soon enough,you see a couple of bandits gather up around you who were apparently scouting the area.Hah!Nice shot,kid!now finish the job and shoot the bastard in thr head.A younger bandit loks at you as he aims his gun at your forhead...then,he pulls the trigger.THE END.",
@@ -623,13 +623,6 @@ public class Gamemanger : MonoBehaviour
     "Hide!",
     block161,
     block160
-    );
-    static StoryBlock block157=new StoryBlock(
-    "You manage to get off the main road and you are now traveling through the wilderness,with each step leading deeper into unknown forest.The trees are blocking the already poor amount of the sunlight and the only thing you can hear are the crackling of leaves and small branches as you walk.Suddenly,a loud noise breaks the sound of the nature...You turn around to examine the around to examine the source of the noise and you realize that a horde of zombie are coming straight towards you! Unfortunately,you are all by yourself and you clearly can't fight them all at once,so you can either hide in the bushes or you can take your chances and run away.",
-    "hide",
-    "run",
-    null,
-    null
     );
     static StoryBlock block156=new StoryBlock(
     "You get on your feet and you slowly start sneaking past the zombie.The leaves keep rustling under your feet with each step you take and the zombie notices you quickly.It starts running towards you and... well,I belive you can make an educated guess about what happens next.You died.THE END.",
@@ -1063,7 +1056,7 @@ public class Gamemanger : MonoBehaviour
     "kill",
     "kill",
     block96,
-    null
+    block96
     );
     static StoryBlock block94=new StoryBlock(
     "Without saying anything,you take out your gun and you point it towards her head.Her loud scream is cut short by the loud gunshot right after you pull the trigger.You leave the wagon and you continue your way along the train tracks.You keep walking for hours,hoping that the train tracks would lead you out of the forest,but they seem to go on forever.Suddenly,a bullet goes through your chest and you collapse to the ground.Soon enough,you see a couple of bandits gather up around you who were apparently scouting the area.Hah!Nice shot,kid!now finish the job and shoot the bastard in thr head.A younger bandit loks at you as he aims his gun at your forhead...then,he pulls the trigger.THE END.",
@@ -1385,7 +1378,7 @@ public class Gamemanger : MonoBehaviour
     "Railroad",
     "Camp",
     block50,
-    null
+    block218
     );
     static StoryBlock block48=new StoryBlock(
     "You break the handle on the helicopter(as well as your hammer) and you quickly drag the pilot to a safer direction.the helicopter explodes only seconds after you managed to get away from it.The pilot is badly injured and he is unable to walk.After taking a few breadths,he explains to you:I don't have much time,so... so listen up!The reason why I crashed my chopper.... is because my co-pilot got infected and he started bitting me mid-flight!Now,I know... he probably infected me too..so please,do me a favor...I 've been saving one last bullet in case something like this happens... I want you to kill me with it,before i turn into one of those... things.He cannot even reach his own pocket,so he points at his gun with his eyes.You take the gun,but you can still decide whether you grant his wish and give him a quick death,or you could just leave him and have one bullet to spare.",
@@ -1435,13 +1428,6 @@ public class Gamemanger : MonoBehaviour
     "Hide!",
     block45,
     block59
-    );
-    static StoryBlock block41=new StoryBlock(
-    "You take your chance and you run towards a nearby car to take cover in the shadows.You can see a gap in thge side of the road that leads to the forest.You still have a couple of moments to decide whether you want to wait for them to pass,or you want a slip through the cars and escape to the wilderness.Do you take the risk?",
-    "Wait for them to pass",
-    "Escape to wilderness",
-    block44,
-    block157
     );
     static StoryBlock block40=new StoryBlock(
     "You raise your hands above your head and you start moving towards them.They examine you closely and decide that you are not one of the infected,so they offer to keep you safe until you reach the nearest outpost together.",
@@ -1652,6 +1638,20 @@ public class Gamemanger : MonoBehaviour
     "",
     null,
     null
+    );
+    static StoryBlock block157=new StoryBlock(
+    "You manage to get off the main road and you are now traveling through the wilderness,with each step leading deeper into unknown forest.The trees are blocking the already poor amount of the sunlight and the only thing you can hear are the crackling of leaves and small branches as you walk.Suddenly,a loud noise breaks the sound of the nature...You turn around to examine the around to examine the source of the noise and you realize that a horde of zombie are coming straight towards you! Unfortunately,you are all by yourself and you clearly can't fight them all at once,so you can either hide in the bushes or you can take your chances and run away.",
+    "hide",
+    "run",
+    block12,
+    block11
+    );
+    static StoryBlock block41=new StoryBlock(
+    "You take your chance and you run towards a nearby car to take cover in the shadows.You can see a gap in thge side of the road that leads to the forest.You still have a couple of moments to decide whether you want to wait for them to pass,or you want a slip through the cars and escape to the wilderness.Do you take the risk?",
+    "Wait for them to pass",
+    "Escape to wilderness",
+    block44,
+    block157
     );
     static StoryBlock block10=new StoryBlock(
     "You manage to get off the main road and you are now traveling through the wilderness,with each step leading deeper into unknown forest.The trees are blocking the already poor amount of the sunlight and the only thing you can hear are the crackling of leaves and small branches as you walk.Suddenly,a loud noise breaks the sound of the nature...You turn around to examine the around to examine the source of the noise and you realize that a horde of zombie are coming straight towards you! Unfortunately,you are all by yourself and you clearly can't fight them all at once,so you can either hide in the bushes or you can take your chances and run away.",
