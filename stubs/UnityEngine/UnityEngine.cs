@@ -39,14 +39,12 @@ namespace UnityEngine
 
     public class GameObject
     {
-        public string name;
         public Transform transform { get; }
         internal readonly List<Component> components = new List<Component>();
 
         // A new object goes into the scene being built, as in Unity.
         public GameObject(string name)
         {
-            this.name = name;
             transform = AddComponent<Transform>();
             Player.scene.Add(this);
         }
@@ -83,7 +81,7 @@ namespace UnityEngine
 
     public static class Player
     {
-        internal static List<GameObject> scene = new List<GameObject>();
+        internal static List<GameObject> scene;
 
         // Plays the scenes that the builders make, on input and output, one line a frame.
         public static void Run(Action[] scenes, TextReader input, TextWriter output, TextWriter error)
@@ -106,7 +104,7 @@ namespace UnityEngine
                 var labels = buttons.Select(b => b.GetComponentInChildren<TextMeshProUGUI>()).ToList();
                 output.WriteLine();
                 foreach (var text in behaviours.OfType<TextMeshProUGUI>().Except(labels)) output.WriteLine(text.text);
-                for (int i = 0; i < buttons.Count; i++) output.WriteLine($"[{i + 1}] {labels[i]?.text}");
+                for (int i = 0; i < buttons.Count; i++) output.WriteLine($"[{i + 1}] {labels[i].text}");
                 var line = input.ReadLine();
                 if (line == null) break;
                 Input.key = null;
