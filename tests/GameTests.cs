@@ -43,21 +43,26 @@ public class GameTests
     }
 
     [Fact]
-    public void EscapeQuitsAndLaterLinesAreNotPlayed()
+    public void EscapeOrExitQuitsAndLaterLinesAreNotPlayed()
     {
         var (screens, _) = Play("escape", "1");
         Assert.Single(screens);
         Assert.StartsWith(Title, screens[0]);
+        // The title's second option, "exit", quits too.
+        var (exited, error) = Play("2", "1");
+        Assert.Single(exited);
+        Assert.Empty(error);
     }
 
     [Fact]
-    public void BlankOptionAtAnEndingIsLoggedAndRestartStillWorks()
+    public void BlankOptionsAtAnEndingDoNothingAndRestartStillWorks()
     {
-        var (screens, error) = Play("1", "1", "2", "2", "1", "3");
-        Assert.Contains("NullReferenceException", error);
+        var (screens, error) = Play("1", "1", "2", "2", "1", "2", "3");
+        Assert.Empty(error);
         Assert.StartsWith(Ending, screens[4]);
         Assert.Equal(screens[4], screens[5]);
-        Assert.StartsWith(Title, screens[6]);
+        Assert.Equal(screens[4], screens[6]);
+        Assert.StartsWith(Title, screens[7]);
     }
 
     [Fact]

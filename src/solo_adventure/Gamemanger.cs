@@ -14,6 +14,7 @@ public class Gamemanger : MonoBehaviour
     }
     void displayblock(StoryBlock block)
     {
+        if (block == null) return;   //the blank options at an ending lead nowhere
         maintext.text = block.story;
         option1.GetComponentInChildren<TextMeshProUGUI>().text=block.option1text;
         option2.GetComponentInChildren<TextMeshProUGUI>().text=block.option2text;
@@ -26,6 +27,7 @@ public class Gamemanger : MonoBehaviour
     }
     public void Button2Clicked()
     {
+        if (curentblock == block1) Application.Quit();   //the title's second option is "exit"
         displayblock(curentblock.option2block);
     }
 
